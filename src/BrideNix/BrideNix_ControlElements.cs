@@ -17,8 +17,8 @@ namespace BrideNix
         private void panel_keyControlUP_Click(object sender, EventArgs e)
         {
             this.panel_keyControl.BackgroundImage = global::BrideNix.Properties.Resources.manual_mode_buttons_up;
-            // Both arrow panels are disabled after one key press. Nothing in this handler enables
-            // them again, so a second press cannot be sent from here.
+            // Both arrow panels are disabled after one key press, until the pump answers the key
+            // click (enableKeyControl).
             this.panel_keyControlUP.Enabled = false;
             this.panel_keyControlDOWN.Enabled = false;
             DevAPI.setKeyUp();
@@ -140,10 +140,12 @@ namespace BrideNix
             string noData = "-- leer --";
 
             // A slot without a Mode entry shows the placeholder and its load button is disabled. A
-            // filled slot gets the short text as its label and the dated text as its tooltip.
+            // filled slot gets the short text as its label, the dated text as its tooltip and an
+            // enabled load button.
             if (checkForEntry(1, settingsFile)) {
                 label_myFilter_1.Text = getDescription(1, settingsFile);
                 toolTip.SetToolTip(label_myFilter_1, getFullDescription(1, settingsFile));
+                myFilter_button1.Enabled = true;
             }
             else {
                 label_myFilter_1.Text = noData;
@@ -153,6 +155,7 @@ namespace BrideNix
             if (checkForEntry(2, settingsFile)) {
                 label_myFilter_2.Text = getDescription(2, settingsFile);
                 toolTip.SetToolTip(label_myFilter_2, getFullDescription(2, settingsFile));
+                myFilter_button2.Enabled = true;
             }
             else {                
                 label_myFilter_2.Text = noData;
@@ -162,6 +165,7 @@ namespace BrideNix
             if (checkForEntry(3, settingsFile)) {
                 label_myFilter_3.Text = getDescription(3, settingsFile);
                 toolTip.SetToolTip(label_myFilter_3, getFullDescription(3, settingsFile));
+                myFilter_button3.Enabled = true;
             }
             else {
                 label_myFilter_3.Text = noData;
@@ -171,6 +175,7 @@ namespace BrideNix
             if (checkForEntry(4, settingsFile)) {
                 label_myFilter_4.Text = getDescription(4, settingsFile);
                 toolTip.SetToolTip(label_myFilter_4, getFullDescription(4, settingsFile));
+                myFilter_button4.Enabled = true;
             }
             else {
                 label_myFilter_4.Text = noData;
@@ -180,6 +185,7 @@ namespace BrideNix
             if (checkForEntry(5, settingsFile)) {
                 label_myFilter_5.Text = getDescription(5, settingsFile);
                 toolTip.SetToolTip(label_myFilter_5, getFullDescription(5, settingsFile));
+                myFilter_button5.Enabled = true;
             }
             else {
                 label_myFilter_5.Text = noData;
@@ -261,7 +267,7 @@ namespace BrideNix
                 mode = int.Parse(settingsFile.getValue("slot" + slot, "Mode", true));
 
                 // show confirmation message
-                if (MessageBox.Show(this, this.localizedStrings.msg_save_mode_are_you_sure, this.localizedStrings.msg_save_mode_title_load, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                if (MessageBox.Show(this, localizedStrings.msg_save_mode_are_you_sure, localizedStrings.msg_save_mode_title_load, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     String[] sValues = settingsFile.getValue("slot" + slot, "Values", true).Split(';');
 
@@ -319,10 +325,10 @@ namespace BrideNix
             }
             catch (Exception e)
             {
-                String message = this.localizedStrings.error_no_data;
+                String message = localizedStrings.error_no_data;
 
                 log.Error(message + ": " + e.Message);
-                MessageBox.Show(message, this.localizedStrings.error, MessageBoxButtons.OK);
+                MessageBox.Show(message, localizedStrings.error, MessageBoxButtons.OK);
             }
         }
 

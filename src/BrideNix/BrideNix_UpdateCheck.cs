@@ -21,14 +21,14 @@ namespace BrideNix
             try
             {
                 
-                if (iWhatToCheck == cVersionInfo.CHECK_JALDENIX_CONTROL_APP || iWhatToCheck == cVersionInfo.CHECK_BOTH)
+                if (iWhatToCheck == VersionInfo.UPDATE_SOFTWARE || iWhatToCheck == VersionInfo.UPDATE_ALL)
                 {
                     this.tApplicationLatestVersion.Text = cVersionInfo.getLatestAppVersion();
                     btnApplicationDownload.Enabled = checkUpdatePossible(DevAPI.getAppVersion(), this.tApplicationLatestVersion.Text);
                     bUpdate_available = bUpdate_available || btnApplicationDownload.Enabled;
                 }
 
-                if (iWhatToCheck == cVersionInfo.CHECK_PUMP_CONTROL || iWhatToCheck == cVersionInfo.CHECK_BOTH)
+                if (iWhatToCheck == VersionInfo.UPDATE_CONTROLLER || iWhatToCheck == VersionInfo.UPDATE_ALL)
                 {
                     tPumpContolLatestVersion.Text = cVersionInfo.getLatestControlVersion();
                     // The installed pump version is taken from the text box filled by
@@ -45,7 +45,7 @@ namespace BrideNix
             {
                 // Any failure counts as no update. The warning is shown only for a manual check,
                 // while an automatic check stays silent.
-                if(!bAutoMode) MessageBox.Show(this.localizedStrings.msg_online_update + e.Message, this.localizedStrings.msg_online_update_title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if(!bAutoMode) MessageBox.Show(localizedStrings.msg_online_update + e.Message, localizedStrings.msg_online_update_title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
         }

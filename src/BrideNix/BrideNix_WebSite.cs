@@ -63,7 +63,7 @@ namespace BrideNix
 
           private void btn_mein_Aquarium_7_Click(object sender, EventArgs e)
           {
-              startWebsite(websiteLinks.terrabasics_title);
+              startWebsite(websiteLinks.terrabasics_link);
           }
       #endregion
   }
