@@ -81,12 +81,14 @@ namespace BrideNix.Tests
         public static string OnModal(Action trigger, Action<Form> answer)
         {
             string seen = null;
+            var before = new System.Collections.Generic.List<Form>();
+            foreach (Form f in Application.OpenForms) before.Add(f);
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (!f.Modal || !f.Visible) continue;
+                    if (!f.Modal || !f.Visible || before.Contains(f)) continue;
                     timer.Stop();
                     seen = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text;
                     answer(f);
