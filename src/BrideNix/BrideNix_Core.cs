@@ -153,7 +153,7 @@ namespace BrideNix
         {
             try
             {
-                System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, localizedStrings.help_helpFile));
+                System.Diagnostics.Process.Start(Path.Combine(Path.GetDirectoryName(typeof(BrideNix).Assembly.Location), localizedStrings.help_helpFile));
             }
             catch (Exception ex)
             {

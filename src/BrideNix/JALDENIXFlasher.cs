@@ -66,7 +66,7 @@ namespace BrideNix
                     return;
                 }
 
-                ProcessStartInfo tool = new ProcessStartInfo(Path.Combine(Application.StartupPath, FLASH_TOOL));
+                ProcessStartInfo tool = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(typeof(JALDENIXFlasher).Assembly.Location), FLASH_TOOL));
                 tool.UseShellExecute = false;
                 tool.WorkingDirectory = Environment.CurrentDirectory;
                 Process process = Process.Start(tool);

@@ -113,10 +113,10 @@ namespace BrideNix.Tests
         [InlineData("btn_info_streamFunction")]
         public void EachInfoButtonShowsItsModesText(string button)
         {
-            string text = new[] { localizedStrings.modus_info_12h_text, localizedStrings.modus_info_constant_text, localizedStrings.modus_info_manual_text, localizedStrings.modus_info_stream_text }
-                [Array.IndexOf(new[] { "btn_info_bioFunction", "btn_info_constantFlow", "btn_info_manualMode", "btn_info_streamFunction" }, button)];
             using (var form = Ui.Start(connected: false))
             {
+                string text = new[] { localizedStrings.modus_info_12h_text, localizedStrings.modus_info_constant_text, localizedStrings.modus_info_manual_text, localizedStrings.modus_info_stream_text }
+                    [Array.IndexOf(new[] { "btn_info_bioFunction", "btn_info_constantFlow", "btn_info_manualMode", "btn_info_streamFunction" }, button)];
                 Assert.Equal(text, Ui.OnModal(() => Ui.Click(form, button), Ui.Press(DialogResult.OK)));
             }
         }

@@ -37,6 +37,7 @@ namespace BrideNix.Tests
             settings.defaultCOM = port;
             settings.updateCheckOnStartup = false;
             settings.Save();
+            foreach (Form open in new System.Collections.ArrayList(Application.OpenForms)) open.Close();
             var form = new BrideNix();
             form.Show();
             if (connected) WaitFor(() => Find<Panel>(form, "panel_settings").Visible);
@@ -63,12 +64,12 @@ namespace BrideNix.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        public static void WaitFor(Func<bool> condition, int milliseconds = 8000)
+        public static void WaitFor(Func<bool> condition, int milliseconds = 8000, Func<string> state = null)
         {
             var watch = Stopwatch.StartNew();
             while (!condition())
             {
-                if (watch.ElapsedMilliseconds > milliseconds) throw new TimeoutException("condition not met");
+                if (watch.ElapsedMilliseconds > milliseconds) throw new TimeoutException("condition not met " + state?.Invoke());
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
