@@ -68,12 +68,14 @@ namespace BrideNix.Tests
             {
                 Ui.Find<ColorSlider.ColorSlider>(form, "colorSlider_constant_flow").Value = 4;
                 save(form, 5, "erst");
+                save(form, 4, "danach");
                 Assert.Equal(localizedStrings.msg_save_dialog_overwrite, save(form, 5, "dann", DialogResult.No));
                 Assert.Equal("erst", new IniFile(BrideNix.settingsFileName()).getValue("slot5", "Description", true));
 
                 Ui.Find<ColorSlider.ColorSlider>(form, "colorSlider_constant_flow").Value = 9;
                 save(form, 5, "dann");
                 Assert.Equal("dann", new IniFile(BrideNix.settingsFileName()).getValue("slot5", "Description", true));
+                Assert.Equal("danach", new IniFile(BrideNix.settingsFileName()).getValue("slot4", "Description", true));
 
                 Ui.Click(form, "btnMain_myFilter");
                 Assert.True(Ui.Find<Button>(form, "myFilter_button5").Enabled);

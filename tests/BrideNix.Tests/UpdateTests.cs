@@ -17,6 +17,8 @@ namespace BrideNix.Tests
 
         public UpdateServer()
         {
+            // VersionInfo leaves its response stream open; each window of the tests holds one
+            ServicePointManager.DefaultConnectionLimit = 100;
             server = Process.Start(new ProcessStartInfo("python3", "-m http.server 8765 --bind 127.0.0.1 --directory " + Path.Combine(Ui.RepoRoot, "stubs", "update")) { UseShellExecute = false });
             Ui.WaitFor(() =>
             {
@@ -61,6 +63,7 @@ namespace BrideNix.Tests
                 string status = null, file = null;
                 Ui.OnModal(() => Ui.Click(form, "btnApplicationDownload"), dialog =>
                 {
+                    Ui.WaitFor(() => ((BrideNixCenterUpdate)dialog).sDownloadedFile != null);
                     status = ((BrideNixCenterUpdate)dialog).lblStatus.Text;
                     file = ((BrideNixCenterUpdate)dialog).sDownloadedFile;
                     dialog.Close();
@@ -78,6 +81,7 @@ namespace BrideNix.Tests
                 string log = null;
                 Ui.OnModal(() => Ui.Click(form, "btnPumpControlDownload"), dialog =>
                 {
+                    Ui.WaitFor(() => ((JALDENIXFlasher)dialog).txtLog.Text != "");
                     log = ((JALDENIXFlasher)dialog).txtLog.Text;
                     dialog.Close();
                 });

@@ -196,6 +196,7 @@ namespace Belrinia.Configuration
                 }
                 // Zeile auskommentiert
                 if (entryLine < 0)
+                {
                     if (Regex.IsMatch(line, "^[ \\t]*[" + CommentCharacters + "]"))
                     {
                         // Substring(1) strips only the single leading comment character. A
@@ -215,12 +216,13 @@ namespace Belrinia.Configuration
                             commentOutLine = i;
                         }
                     }
-                    else if (line.StartsWith(Entry))
-                    {
-                        // Entry ist vorhanden im Abschnitt, einfach substituieren
-                        lines[i] = Entry + "=" + Value;
-                        return true;
-                    }
+                }
+                else if (line.StartsWith(Entry))
+                {
+                    // Entry ist vorhanden im Abschnitt, einfach substituieren
+                    lines[i] = Entry + "=" + Value;
+                    return true;
+                }
             }
             // After a commented entry with a different value, the new line goes right below it.
             // Otherwise it goes directly after the caption.
