@@ -35,7 +35,7 @@ namespace BrideNix
             DevAPI.detachCommDriver();
             setDisplayConnected(false);
 
-            startup_com_text.Text = localizedStrings.setup_try_connection_on_port + " " + cmbPortName.Items[iPort];
+            startup_com_text.Text = localizedStrings.setup_try_connection_on_port + " " + ((iPort == devcomm.COM_AUTO) ? cmbPortName_Items : "COM" + iPort);
             switchMainPanel(panels.PANEL_STARTUP);
             progressBar.Value = 0;
             startProgress(0, 50);

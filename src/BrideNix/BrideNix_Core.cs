@@ -80,7 +80,7 @@ namespace BrideNix
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            startConnection(Properties.Settings.Default.defaultCOM);
+            startConnection(cmbPortName.SelectedIndex);
             if (Properties.Settings.Default.updateCheckOnStartup && checkForUpdates(VersionInfo.UPDATE_ALL, true))
             {
                 MessageBox.Show(this, localizedStrings.msg_online_update_available, localizedStrings.msg_online_update_available_title, MessageBoxButtons.OK, MessageBoxIcon.Information);

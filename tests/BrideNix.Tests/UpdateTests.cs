@@ -149,6 +149,28 @@ namespace BrideNix.Tests
         }
 
         [Fact]
+        public void ADamagedFirmwareShowsTheFlashToolsError()
+        {
+            string list = Path.Combine(Path.GetTempPath(), "versions-damaged.xml");
+            File.WriteAllText(list, "<versions><entry type='control'><value>1.3</value><filename href='"
+                + new Uri(Path.Combine(Ui.RepoRoot, "stubs", "update", "firmware_damaged.hex")).AbsoluteUri + "'/></entry></versions>");
+            using (var form = Ui.Start())
+            {
+                string log = null, status = null;
+                var flasher = new JALDENIXFlasher(new VersionInfo(new Uri(list).AbsoluteUri), form);
+                Ui.OnModal(() => flasher.ShowDialog(), dialog =>
+                {
+                    Ui.WaitFor(() => flasher.txtLog.Text != "");
+                    log = flasher.txtLog.Text;
+                    status = flasher.lblStatus.Text;
+                    dialog.Close();
+                });
+                Assert.Contains("ERROR: bad checksum at line 3", log);
+                Assert.Equal(localizedStrings.msg_error_updating_filter, status);
+            }
+        }
+
+        [Fact]
         public void FlashHelperNeedsAPortAndAFileAndWritesTheToolsConfig()
         {
             var helper = new FlashHelper();
