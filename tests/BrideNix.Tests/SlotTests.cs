@@ -38,6 +38,8 @@ namespace BrideNix.Tests
             File.Delete(BrideNix.settingsFileName());
             using (var form = Ui.Start())
             {
+                Ui.Click(form, "btnMain_myFilter");
+                Assert.False(Ui.Find<Button>(form, "myFilter_button2").Enabled);
                 Ui.Find<ColorSlider.ColorSlider>(form, "colorSlider_constant_flow").Value = 7;
                 Assert.Null(save(form, 2, "Nacht"));
 
@@ -49,6 +51,7 @@ namespace BrideNix.Tests
                 Assert.Equal("Constant Flow (Nacht)", Ui.Find<Label>(form, "label_myFilter_2").Text);
                 Assert.Equal("-- leer --", Ui.Find<Label>(form, "label_myFilter_1").Text);
                 Assert.False(Ui.Find<Button>(form, "myFilter_button1").Enabled);
+                Assert.True(Ui.Find<Button>(form, "myFilter_button2").Enabled);
 
                 form.DevAPI.setPulseMode(10, 10, 12, 2);
                 Ui.WaitFor(() => Ui.Find<Label>(form, "display_currentMode").Text == "Stream Function");
