@@ -39,9 +39,19 @@ namespace BrideNix.Tests
             settings.Save();
             foreach (Form open in new System.Collections.ArrayList(Application.OpenForms)) open.Close();
             var form = new BrideNix();
-            form.Show();
+            Show(form);
             if (connected) WaitFor(() => Find<Panel>(form, "panel_settings").Visible);
             return form;
+        }
+
+        /// <summary>
+        /// Shows a main window. One that a test disposes lets its pump go, as closing it does, so
+        /// that the driver's thread doesn't call into a window that is gone.
+        /// </summary>
+        public static void Show(BrideNix form)
+        {
+            form.Disposed += (s, e) => form.DevAPI.detachCommDriver();
+            form.Show();
         }
 
         public static T Find<T>(Control form, string name) where T : Control

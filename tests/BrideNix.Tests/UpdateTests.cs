@@ -17,8 +17,10 @@ namespace BrideNix.Tests
 
         public UpdateServer()
         {
-            // VersionInfo leaves its response stream open; each window of the tests holds one
+            // VersionInfo leaves its response stream open; each window of the tests holds one,
+            // also on a service point that a test without the server made before
             ServicePointManager.DefaultConnectionLimit = 100;
+            ServicePointManager.FindServicePoint(new Uri("http://127.0.0.1:8765/")).ConnectionLimit = 100;
             server = Process.Start(new ProcessStartInfo("python3", "-m http.server 8765 --bind 127.0.0.1 --directory " + Path.Combine(Ui.RepoRoot, "stubs", "update")) { UseShellExecute = false });
             Ui.WaitFor(() =>
             {
@@ -107,7 +109,7 @@ namespace BrideNix.Tests
             Properties.Settings.Default.Save();
             using (var form = new BrideNix())
             {
-                form.Show();
+                Ui.Show(form);
                 Ui.WaitFor(() => Ui.Find<Panel>(form, "panel_settings").Visible);
                 Assert.Single(Application.OpenForms);
 
