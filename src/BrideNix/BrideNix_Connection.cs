@@ -48,13 +48,14 @@ namespace BrideNix
 
         /// <summary>
         /// The driver's notifier: it runs on the driver's thread, so each event is handed to the
-        /// UI thread.
+        /// UI thread, without the driver thread's context, so that it runs in the window's culture.
         /// </summary>
         private int commCallback(int iCommStatus, int iEventID)
         {
             if (log.IsDebugEnabled) log.Debug("Event " + iEventID + ", status " + iCommStatus);
             if (!IsHandleCreated || IsDisposed) return 0;
 
+            using (System.Threading.ExecutionContext.SuppressFlow())
             switch (iEventID)
             {
                 case devcomm.EHP_EV_ID_ACTUAL_DATA_ACQUIRED:

@@ -1,7 +1,7 @@
 namespace BrideNix.Properties
 {
     /// <summary>
-    /// The user's saved choices; the defaults stand in App.config.
+    /// The user's saved choices; the defaults stand in the attributes below.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
