@@ -131,7 +131,7 @@ class FlashConfig
             }
             sOld = sOld + sLines;
         }
-        StreamWriter sw = new StreamWriter(sFilename);
+        StreamWriter sw = new StreamWriter(sFilename, false, Encoding.Default);
         sw.Write(sOld);
         sw.Close();
     }

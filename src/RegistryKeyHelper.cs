@@ -27,6 +27,7 @@ public class RegistryKeyHelper
     {
         RegistryKey rk = Registry.CurrentUser.CreateSubKey(APPLICATION_BASE_KEY + @"\" + key);
         rk.SetValue("Value1", "Content1");
+        rk.Close();
         return true;
     }
 
@@ -38,6 +39,7 @@ public class RegistryKeyHelper
     {
         RegistryKey rk = Registry.CurrentUser.CreateSubKey(APPLICATION_BASE_KEY + @"\" + key);
         rk.SetValue(value, content);
+        rk.Close();
         return true;
     }
 
@@ -48,10 +50,11 @@ public class RegistryKeyHelper
     {
         if ( SubKeyExist(APPLICATION_BASE_KEY) )
         {
-            RegistryKey rk = Registry.CurrentUser.OpenSubKey(APPLICATION_BASE_KEY + "SOFTWARE\\SuperSoft\\App");
+            RegistryKey rk = Registry.CurrentUser.OpenSubKey(APPLICATION_BASE_KEY);
 
             String value1 = (String)rk.GetValue("Value1");
             String value2 = (String)rk.GetValue("Value2");
+            rk.Close();
         }
         else
         {
@@ -91,7 +94,10 @@ public class RegistryKeyHelper
         if (rk == null)
             return false;
         else
+        {
+            rk.Close();
             return true;
+        }
     }
 
 }

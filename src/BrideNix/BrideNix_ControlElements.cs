@@ -121,6 +121,7 @@ namespace BrideNix
 
             DialogSaveModus dialog = new DialogSaveModus(iOpMode, sValues);
             dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         private void prepareMyFilterPanel()

@@ -61,8 +61,12 @@ namespace BrideNix
             // layout and texts for that culture.
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(culture);
 
-            // reload Control
+            // reload Control; the old controls, the tooltip and the progress timer are let go
+            Control[] oldControls = new Control[Controls.Count];
+            Controls.CopyTo(oldControls, 0);
             this.Controls.Clear();
+            foreach (Control oldControl in oldControls) oldControl.Dispose();
+            components.Dispose();
             InitializeComponent();
             setupCOMPorts();
             // While the connection is starting up, the device is not asked for its mode and -1 is
@@ -148,6 +152,7 @@ namespace BrideNix
         {
             // The timer ticks every 300 ms.
             t1.Interval = 300;
+            t1.Tick -= new EventHandler(t1_Tick);
             t1.Tick += new EventHandler(t1_Tick); // Everytime timer ticks, timer_Tick will be called
 
             t1.Start(); // Timer starts functioning

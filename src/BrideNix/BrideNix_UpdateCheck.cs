@@ -64,7 +64,8 @@ namespace BrideNix
         private bool checkUpdatePossible(String current, String check)
         {
             // Parts are compared as numbers from the left, so "1.10" against "1.9" is not an
-            // update and "1.2" against "1.2.1" is. A non-numeric part gives false.
+            // update and "1.2" against "1.2.1" is, "1.2.1" against "1.2" not. A non-numeric part
+            // gives false.
             if (current == check) return false;
 
             String[] currentParts = current.Split('.');
@@ -74,6 +75,7 @@ namespace BrideNix
             {
                 for (int i = 0; i < currentParts.Length; i++)
                 {
+                    if (i == checkParts.Length) return false;
                     if (int.Parse(currentParts[i]) > int.Parse(checkParts[i])) return false;
                     if (int.Parse(currentParts[i]) < int.Parse(checkParts[i])) return true;
                 }

@@ -27,7 +27,7 @@ namespace BrideNix
 
             FlashConfig configWriter = new FlashConfig(sConfigFilename);
             configWriter.ApendKeyAndValue(sConfigFilename, "Mode", "2");
-            configWriter.ApendKeyAndValue(sConfigFilename, "Port", Properties.Settings.Default.defaultCOM.ToString());
+            configWriter.ApendKeyAndValue(sConfigFilename, "Port", iPortNumber.ToString());
             configWriter.ApendKeyAndValue(sConfigFilename, "DataFile", sFileName);
             configWriter.ApendKeyAndValue(sConfigFilename, "LogFile", sLogFile);
             

@@ -136,7 +136,7 @@ namespace BrideNix {
         private int getNow() {
             var localTime = DateTime.Now;
 
-            return localTime.Hour * 60 + DateTime.Now.Minute + 3;
+            return localTime.Hour * 60 + localTime.Minute + 3;
         }
     }
 }

@@ -67,6 +67,8 @@ namespace BrideNix
                     settings.DtdProcessing = DtdProcessing.Parse;
                     // DTDs are parsed, but no external resource is fetched while reading.
                     settings.XmlResolver = null;
+                    // Closing the reader closes the response stream and frees the connection.
+                    settings.CloseInput = true;
                     using (XmlReader reader = XmlReader.Create(s, settings))
                     {
                         doc = new XPathDocument(reader);

@@ -245,7 +245,7 @@ namespace DevCommAPI
         public int getUsedComPort()
         {
             // Only a positive port number is cached. Once it is cached, later calls return it
-            // without asking the driver, including after detachCommDriver.
+            // without asking the driver, until detachCommDriver clears it.
             if (iUsedComPort <= 0)
             {
                 iUsedComPort = getUsedComPortInternal();
@@ -352,6 +352,7 @@ namespace DevCommAPI
                 log.Debug("---------detachCommDriver");
             }
             int ret = ehp_DetachCommDriver();
+            iUsedComPort = 0;
             if (ret < 0)
             {
                 if (log.IsDebugEnabled)
@@ -744,7 +745,8 @@ namespace DevCommAPI
             // Work time is divided by 60 before being weighed against the remaining time, and
             // integer division truncates at every step. Example: work 6000, left 100 gives
             // 100*100/(100+100) = 50. When both are 0 (or work is below 60 and left is 0), the
-            // divisor is 0 and a DivideByZeroException is thrown.
+            // divisor is 0 and the level is 0.
+            if ((iDaysWorkTime / 60) + iDaysLeftTime == 0) return 0;
             int iRET = ((iDaysWorkTime / 60)* 100) / ((iDaysWorkTime / 60) + iDaysLeftTime);
             
             return iRET;
@@ -766,10 +768,12 @@ namespace DevCommAPI
         }
         public static string getOpModeTranslation(int p)
         {
-            // Only four modes have names. Optimal (0), calibrating (5), true manual (6) and the
-            // negative codes all read "Not Connected".
+            // The negative codes read "Not Connected".
             switch (p)
             {
+                case OP_OPTIMAL_MODE: return "Optimal Mode";
+                case OP_CALIBRATING: return "Calibrating";
+                case OP_TRUE_MANUAL_FUNCTION: return "True Manual Function";
                 case OP_MANUAL_MODE: return "Manual Mode";
                 case OP_BIO_MODE: return "12h Bio Mode";
                 case OP_CONSTANT_FLOW: return "Constant Flow";
@@ -966,12 +970,12 @@ namespace DevCommAPI
         /// <returns></returns>
         internal bool isCalibrating()
         {
-            // The device is queried twice. A -1 from the first query means no answer and reads as
-            // not calibrating. Otherwise the second query decides: 0 is false and any other value
-            // is true.
-            if (ehp_IsPumpCalibrating() != -1)
+            // The device is queried once. A -1 means no answer and reads as not calibrating;
+            // otherwise 0 is false and any other value is true.
+            int iCalibrating = ehp_IsPumpCalibrating();
+            if (iCalibrating != -1)
             {
-                if (ehp_IsPumpCalibrating() == 0)
+                if (iCalibrating == 0)
                 {
                     return false;
                 }

@@ -5,6 +5,7 @@
  * library (the driver thread answers each request after ANSWER_MS), never from inside a call.
  * Environment: EHP_PUMP_PORT        port the pump answers on (default 3); port 0 (auto) finds it.
  *              EHP_PUMP_DROP_AFTER  N > 0: the link drops N seconds after it was established.
+ *              EHP_PUMP_FRESH       1: a new pump, 0 minutes since and until its service.
  * Build: gcc -shared -fPIC -O2 -pthread -o libehpdevcomm.so stubs/ehpdevcomm/ehpdevcomm.c */
 #include <pthread.h>
 #include <stdint.h>
@@ -61,7 +62,7 @@ static notifier_fn notifier;
 static pthread_t drv_thread;
 static int have_thread;         /* drv_thread started and not yet joined */
 static int running;             /* drv_thread is connecting or connected */
-static int connected, port_asked, pump_port, stop_req, kill_req, acquiring;
+static int connected, port_asked, pump_port, fresh, stop_req, kill_req, acquiring;
 static long long connected_at, drop_at, next_tick;
 static struct request queue[QUEUE_LEN];
 static int q_head, q_len;
@@ -331,6 +332,7 @@ int ehp_AttachCommDriver(int iComPort)
     port_asked = iComPort;
     pump_port = env_int("EHP_PUMP_PORT", DEFAULT_PORT);
     if (pump_port <= 0) pump_port = DEFAULT_PORT;
+    fresh = env_int("EHP_PUMP_FRESH", 0);
     stop_req = kill_req = 0;
     running = have_thread = 1;
     if (pthread_create(&drv_thread, NULL, driver_main, NULL)) {
@@ -391,8 +393,8 @@ GETTER(ehp_GetCurrentFrequency, -1, freq)
 GETTER(ehp_GetCurrentFlowRate, -1, flow)
 GETTER(ehp_GetCurrentSollStep, -1, step)
 GETTER(ehp_GetAccumulatedOperatingTime, -1, (optime_ms + now_ms() - connected_at) / 1000)
-GETTER(ehp_GetTimeSinceLastService, -1, SINCE_SERVICE)
-GETTER(ehp_GetTimeUntilNextService, -1, UNTIL_SERVICE)
+GETTER(ehp_GetTimeSinceLastService, -1, fresh ? 0 : SINCE_SERVICE)
+GETTER(ehp_GetTimeUntilNextService, -1, fresh ? 0 : UNTIL_SERVICE)
 GETTER(ehp_GetCurrentOperationalMode, -1, mode)
 GETTER(ehp_IsPumpCalibrating, -1, mode == OP_CALIBRATING)
 

@@ -56,6 +56,18 @@ namespace BrideNix.Tests
                 Assert.Equal("1.2", Ui.Find<Label>(form, "tPumpControlCurrentVersion").Text);
                 Assert.Equal("1.0.0", Ui.Find<Label>(form, "tApplicationCurrentVersion").Text);
                 Assert.Equal(System.Drawing.Color.FromArgb(7, 148, 0), Ui.Find<Panel>(form, "step14").BackColor);
+
+                // a new pump, with no time since or until its service, has a clean filter
+                System.Environment.SetEnvironmentVariable("EHP_PUMP_FRESH", "1");
+                try
+                {
+                    Ui.Click(form, "btn_testConnection");
+                    Ui.WaitFor(() => Ui.Find<Label>(form, "display_value_filter_start").Text == "seit 0 Tagen | 0 %");
+                }
+                finally
+                {
+                    System.Environment.SetEnvironmentVariable("EHP_PUMP_FRESH", null);
+                }
             }
         }
     }

@@ -17,7 +17,7 @@ namespace BrideNix.Tests
         [Fact]
         public void CaptionsMatchInAnyCaseAndEntriesAsAsked()
         {
-            var ini = load("[Slot1]\nMode=1\n# Values=9\nValues=3;4;\n[slot2]\nMode = 2 ;note\n");
+            var ini = load("[Slot1]\nModes=0\nMode=1\n# Values=9\nValues=3;4;\n[slot2]\nMode = 2 ;note\n");
             Assert.Equal("1", ini.getValue("SLOT1", "Mode", true));
             Assert.Equal("", ini.getValue("slot1", "mode", true));
             Assert.Equal("1", ini.getValue("slot1", "mode", false));
@@ -25,20 +25,20 @@ namespace BrideNix.Tests
             Assert.Equal("2 ;note", ini.getValue("slot2", "Mode", true));
             Assert.Equal("", ini.getValue("slot3", "Mode", true));
             Assert.Equal(new[] { "Slot1", "slot2" }, ini.getAllCaptions());
-            Assert.Equal(2, ini.getCaption("slot1").Count);
+            Assert.Equal(3, ini.getCaption("slot1").Count);
             Assert.Throws<IOException>(() => new IniFile(Path.Combine(Path.GetTempPath(), "no-such.ini")));
         }
 
         [Fact]
         public void SetValueReplacesInsertsBeforeTheNextCaptionOrAppendsALowercaseSection()
         {
-            var ini = load("[slot1]\nMode=1\n[slot2]\nMode=2\n");
+            var ini = load("[slot1]\nModes=0\nMode=1\n[slot2]\nMode=2\n");
             ini.setValue("slot1", "Mode", "4", true);
             ini.setValue("slot1", "Values", "7;", true);
             ini.setValue("Slot3", "Mode", "3", true);
             Assert.True(ini.Save());
 
-            Assert.Equal("[slot1]\nMode=4\nValues=7;\n[slot2]\nMode=2\n[slot3]\nMode=3\n", File.ReadAllText(ini.FileName).Replace("\r\n", "\n"));
+            Assert.Equal("[slot1]\nModes=0\nMode=4\nValues=7;\n[slot2]\nMode=2\n[slot3]\nMode=3\n", File.ReadAllText(ini.FileName).Replace("\r\n", "\n"));
         }
 
         [Fact]
@@ -58,9 +58,9 @@ namespace BrideNix.Tests
         [Fact]
         public void ExportToXmlNestsEntriesUnderTheirSections()
         {
-            var ini = load("top=0\n[slot1]\nMode=1 ;x\nbroken=a=b\n");
+            var ini = load("top=0\n[slot1]\nMode=1 ;x\nbroken=a=b\nnote=a & b\n");
             var xml = ini.exportToXml();
-            Assert.Equal("<inifile-test><top>0</top><slot1><Mode>1</Mode></slot1></inifile-test>", xml.OuterXml);
+            Assert.Equal("<inifile-test><top>0</top><slot1><Mode>1</Mode><note>a &amp; b</note></slot1></inifile-test>", xml.OuterXml);
         }
     }
 
@@ -101,6 +101,7 @@ namespace BrideNix.Tests
 
             Assert.True(key.setValueForKey("test", "Port", "3"));
             Assert.True(key.exists());
+            Assert.Equal("", key.getValue());
             Assert.True(key.remove());
             Assert.False(key.exists());
         }

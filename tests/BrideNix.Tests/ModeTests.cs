@@ -25,6 +25,7 @@ namespace BrideNix.Tests
                 Assert.True(Ui.Find<GroupBox>(form, "groupBox4").Visible);
                 Ui.Click(form, "btn_setOptimalMode");
                 Ui.WaitFor(() => form.DevAPI.getCurrentOperationalMode() == devcomm.OP_OPTIMAL_MODE);
+                Ui.WaitFor(() => Ui.Find<Label>(form, "display_currentMode").Text == "Optimal Mode");
             }
         }
 
@@ -136,11 +137,12 @@ namespace BrideNix.Tests
     public class DriverRuleTests
     {
         [Fact]
-        public void OpModeNamesCoverFourModesAndTextThatIsNoNumberGivesNothing()
+        public void OpModeNamesCoverEveryModeAndTextThatIsNoNumberGivesNothing()
         {
             Assert.Equal("Constant Flow", devcomm.getOpModeTranslation("1"));
             Assert.Equal("Manual Mode", devcomm.getOpModeTranslation(devcomm.OP_MANUAL_MODE));
-            Assert.Equal("Not Connected", devcomm.getOpModeTranslation(devcomm.OP_CALIBRATING));
+            Assert.Equal("Calibrating", devcomm.getOpModeTranslation(devcomm.OP_CALIBRATING));
+            Assert.Equal("True Manual Function", devcomm.getOpModeTranslation(devcomm.OP_TRUE_MANUAL_FUNCTION));
             Assert.Equal("", devcomm.getOpModeTranslation("x"));
             Assert.Equal("", devcomm.getOpModeTranslation((string)null));
         }

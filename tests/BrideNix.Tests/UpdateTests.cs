@@ -17,10 +17,6 @@ namespace BrideNix.Tests
 
         public UpdateServer()
         {
-            // VersionInfo leaves its response stream open; each window of the tests holds one,
-            // also on a service point that a test without the server made before
-            ServicePointManager.DefaultConnectionLimit = 100;
-            ServicePointManager.FindServicePoint(new Uri("http://127.0.0.1:8765/")).ConnectionLimit = 100;
             server = Process.Start(new ProcessStartInfo("python3", "-m http.server 8765 --bind 127.0.0.1 --directory " + Path.Combine(Ui.RepoRoot, "stubs", "update")) { UseShellExecute = false });
             Ui.WaitFor(() =>
             {
@@ -180,9 +176,9 @@ namespace BrideNix.Tests
             Assert.Throws<Exception>(() => helper.prepareConfig());
 
             Properties.Settings.Default.defaultCOM = 3;
-            helper.setComPort(3);
+            helper.setComPort(5);
             Assert.True(helper.prepareConfig());
-            Assert.Equal("[Mode]\r\n2\r\n[Port]\r\n3\r\n[DataFile]\r\nfirmware.hex\r\n[LogFile]\r\nlogfile.txt\r\n", File.ReadAllText("auto.cfg"));
+            Assert.Equal("[Mode]\r\n2\r\n[Port]\r\n5\r\n[DataFile]\r\nfirmware.hex\r\n[LogFile]\r\nlogfile.txt\r\n", File.ReadAllText("auto.cfg"));
             Assert.True(helper.removeConfig());
             Assert.False(File.Exists("auto.cfg"));
         }

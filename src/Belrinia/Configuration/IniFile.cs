@@ -113,7 +113,7 @@ namespace Belrinia.Configuration
                     return -1;
                 //kein Kommentar
                 if (!Regex.IsMatch(line, "^[ \\t]*[" + CommentCharacters + "]"))
-                    if (line.StartsWith(Entry))
+                    if (line.Split('=')[0].Trim() == Entry)
                         return i;
 
             }
@@ -204,7 +204,7 @@ namespace Belrinia.Configuration
                         // adding a duplicate.
                         string line1 = line.Substring(1).Trim();
                         // Der Entry ist in einer auskommentierten Zeile vorhanden
-                        if (line1.StartsWith(Entry))
+                        if (line1.Split('=')[0].Trim() == Entry)
                         {
                             int k = line1.IndexOf("=");
                             // Gleicher Eintrag vorhanden
@@ -217,7 +217,7 @@ namespace Belrinia.Configuration
                         }
                     }
                 }
-                else if (line.StartsWith(Entry))
+                else if (line.Split('=')[0].Trim() == Entry)
                 {
                     // Entry ist vorhanden im Abschnitt, einfach substituieren
                     lines[i] = Entry + "=" + Value;
@@ -313,8 +313,7 @@ namespace Belrinia.Configuration
         {
             XmlDocument doc = new XmlDocument();
             // CreateElement throws XmlException for names not valid in XML, such as a section
-            // "[1st]" or an entry name with a space. InnerXml parses the value as markup, so "a<b"
-            // also throws.
+            // "[1st]" or an entry name with a space. The value is stored as text.
             XmlElement Root = doc.CreateElement(Path.GetFileNameWithoutExtension(fileName));
             doc.AppendChild(Root);
             XmlElement Captin = null;
@@ -331,7 +330,7 @@ namespace Belrinia.Configuration
                 else if (me.Success)
                 {
                     XmlElement Entry = doc.CreateElement(me.Groups["entry"].Value.Trim());
-                    Entry.InnerXml = me.Groups["value"].Value.Trim();
+                    Entry.InnerText = me.Groups["value"].Value.Trim();
 
                     // Entries that come before the first caption go directly under the root
                     // element.
