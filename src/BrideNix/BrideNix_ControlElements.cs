@@ -229,22 +229,22 @@ namespace BrideNix
             return data;
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void myFilter_button1_Click(object sender, EventArgs e)
         {
             loadSavedMode(1);            
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void myFilter_button2_Click(object sender, EventArgs e)
         {
             loadSavedMode(2);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void myFilter_button3_Click(object sender, EventArgs e)
         {
             loadSavedMode(3);
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void myFilter_button4_Click(object sender, EventArgs e)
         {
             loadSavedMode(4);
         }

@@ -1089,7 +1089,7 @@ namespace BrideNix
             // 
             resources.ApplyResources(this.myFilter_button1, "myFilter_button1");
             this.myFilter_button1.Name = "myFilter_button1";
-            this.myFilter_button1.Click += new System.EventHandler(this.button2_Click);
+            this.myFilter_button1.Click += new System.EventHandler(this.myFilter_button1_Click);
             // 
             // label_myFilter_2
             // 
@@ -1100,7 +1100,7 @@ namespace BrideNix
             // 
             resources.ApplyResources(this.myFilter_button2, "myFilter_button2");
             this.myFilter_button2.Name = "myFilter_button2";
-            this.myFilter_button2.Click += new System.EventHandler(this.button1_Click);
+            this.myFilter_button2.Click += new System.EventHandler(this.myFilter_button2_Click);
             // 
             // label_myFilter_3
             // 
@@ -1111,7 +1111,7 @@ namespace BrideNix
             // 
             resources.ApplyResources(this.myFilter_button3, "myFilter_button3");
             this.myFilter_button3.Name = "myFilter_button3";
-            this.myFilter_button3.Click += new System.EventHandler(this.button3_Click);
+            this.myFilter_button3.Click += new System.EventHandler(this.myFilter_button3_Click);
             // 
             // label_myFilter_4
             // 
@@ -1122,7 +1122,7 @@ namespace BrideNix
             // 
             resources.ApplyResources(this.myFilter_button4, "myFilter_button4");
             this.myFilter_button4.Name = "myFilter_button4";
-            this.myFilter_button4.Click += new System.EventHandler(this.button4_Click);
+            this.myFilter_button4.Click += new System.EventHandler(this.myFilter_button4_Click);
             // 
             // label_myFilter_5
             // 
