@@ -194,11 +194,11 @@ namespace BrideNix
             }          
         }
 
-        private bool checkForEntry(int p, Belrinia.Configuration.IniFile ini)
+        private bool checkForEntry(int slot, Belrinia.Configuration.IniFile ini)
         {
             // Only the Mode key decides whether a slot is used. A slot with a description or
             // values but no mode counts as empty.
-            if (ini.getValue("slot" + p, "Mode", true).Length > 0) return true;
+            if (ini.getValue("slot" + slot, "Mode", true).Length > 0) return true;
             else return false;
         }
 

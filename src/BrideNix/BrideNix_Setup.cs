@@ -148,7 +148,7 @@ namespace BrideNix
         /// starts the progress timer
         /// </summary>
         private 
-            void startProgress(int p, int p_2)
+            void startProgress(int startValue, int endValue)
         {
             // The timer ticks every 300 ms.
             t1.Interval = 300;
@@ -180,12 +180,12 @@ namespace BrideNix
         }
         #endregion
 
-        private int getIdForLocale(String p)
+        private int getIdForLocale(String locale)
         {
             for (int i = 0; i < supportedLocales.Length; i++)
             {
                 // An unknown locale falls back to index 0, the first supported locale.
-                if (((String) supportedLocales.GetValue(i)) == p) return i;
+                if (supportedLocales[i] == locale) return i;
             }
 
             return 0;

@@ -752,13 +752,13 @@ namespace DevCommAPI
             return iRET;
         }
 
-        public static string getOpModeTranslation(string p)
+        public static string getOpModeTranslation(string opMode)
         {
             try
             {
                 // Int32.Parse throws on null, non-numeric or out-of-range text, and every such
                 // case is returned as "".
-                return getOpModeTranslation(Int32.Parse(p));
+                return getOpModeTranslation(Int32.Parse(opMode));
             }
             catch (Exception)
             {
@@ -766,10 +766,10 @@ namespace DevCommAPI
             }
 
         }
-        public static string getOpModeTranslation(int p)
+        public static string getOpModeTranslation(int opMode)
         {
             // The negative codes read "Not Connected".
-            switch (p)
+            switch (opMode)
             {
                 case OP_OPTIMAL_MODE: return "Optimal Mode";
                 case OP_CALIBRATING: return "Calibrating";
