@@ -126,14 +126,10 @@ namespace BrideNix
 
         private void prepareMyFilterPanel()
         {
-            string iniPath = "";
-
-
             // The Personal special folder is the user's documents folder, and preset slots are
             // read from JALDENIX\mysettings.ini below it.
-            string appFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString();
-            
-            iniPath = appFolder + "\\JALDENIX\\mysettings.ini";
+            string appFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            string iniPath = appFolder + "\\JALDENIX\\mysettings.ini";
 
             Belrinia.Configuration.IniFile settingsFile = new Belrinia.Configuration.IniFile();
             settingsFile.FileName = iniPath;
@@ -210,9 +206,7 @@ namespace BrideNix
             if (desc.Length > 30) desc = desc.Substring(0,29) + "...";
             string mode = DevCommAPI.devcomm.getOpModeTranslation(ini.getValue("slot" + slot, "Mode", true));
                        
-            string data = mode + " (" + desc + ")";            
-
-            return data;
+            return mode + " (" + desc + ")";
         }
 
         private string getFullDescription(int slot, Belrinia.Configuration.IniFile ini)
@@ -224,9 +218,7 @@ namespace BrideNix
 
             // The tooltip text adds the stored Date to the mode name and the shortened
             // description.
-            string data = mode + " (" + date + " | " + desc + ")";
-            
-            return data;
+            return mode + " (" + date + " | " + desc + ")";
         }
 
         private void myFilter_button1_Click(object sender, EventArgs e)
@@ -251,7 +243,7 @@ namespace BrideNix
 
         private void loadSavedMode(int slot)
         {                       
-            string appFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString();
+            string appFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
             Belrinia.Configuration.IniFile settingsFile = new Belrinia.Configuration.IniFile();
             settingsFile.FileName = appFolder + "\\JALDENIX\\mysettings.ini";

@@ -37,7 +37,7 @@ namespace BrideNix
         {
             // The combo box index selects the culture name from supportedLocales, so both must
             // list the locales in the same order.
-            switchCultureAndSave((String) supportedLocales.GetValue(cmbSprache.SelectedIndex));
+            switchCultureAndSave(supportedLocales[cmbSprache.SelectedIndex]);
         }
 
         private void switchCultureAndSave(String culture)

@@ -747,9 +747,7 @@ namespace DevCommAPI
             // 100*100/(100+100) = 50. When both are 0 (or work is below 60 and left is 0), the
             // divisor is 0 and the level is 0.
             if ((iDaysWorkTime / 60) + iDaysLeftTime == 0) return 0;
-            int iRET = ((iDaysWorkTime / 60)* 100) / ((iDaysWorkTime / 60) + iDaysLeftTime);
-            
-            return iRET;
+            return ((iDaysWorkTime / 60)* 100) / ((iDaysWorkTime / 60) + iDaysLeftTime);
         }
 
         public static string getOpModeTranslation(string opMode)
