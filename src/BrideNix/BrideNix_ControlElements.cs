@@ -194,27 +194,27 @@ namespace BrideNix
         {
             // Only the Mode key decides whether a slot is used. A slot with a description or
             // values but no mode counts as empty.
-            if (ini.getValue("slot" + slot, "Mode", true).Length > 0) return true;
+            if (ini.getValue("slot" + slot, OpModeSettings.OPMODE, true).Length > 0) return true;
             else return false;
         }
 
         private string getDescription(int slot, Belrinia.Configuration.IniFile ini)
         {
-            string desc = ini.getValue("slot" + slot, "Description", true);
+            string desc = ini.getValue("slot" + slot, OpModeSettings.DESCRIPTION, true);
             // Descriptions over 30 characters are cut to 29 plus "...", so 35 characters become
             // 32.
             if (desc.Length > 30) desc = desc.Substring(0,29) + "...";
-            string mode = DevCommAPI.devcomm.getOpModeTranslation(ini.getValue("slot" + slot, "Mode", true));
+            string mode = DevCommAPI.devcomm.getOpModeTranslation(ini.getValue("slot" + slot, OpModeSettings.OPMODE, true));
                        
             return mode + " (" + desc + ")";
         }
 
         private string getFullDescription(int slot, Belrinia.Configuration.IniFile ini)
         {
-            string date = ini.getValue("slot" + slot, "Date", true);
-            string desc = ini.getValue("slot" + slot, "Description", true);
+            string date = ini.getValue("slot" + slot, OpModeSettings.DATE, true);
+            string desc = ini.getValue("slot" + slot, OpModeSettings.DESCRIPTION, true);
             if (desc.Length > 30) desc = desc.Substring(0, 29) + "...";
-            string mode = DevCommAPI.devcomm.getOpModeTranslation(ini.getValue("slot" + slot, "Mode", true));
+            string mode = DevCommAPI.devcomm.getOpModeTranslation(ini.getValue("slot" + slot, OpModeSettings.OPMODE, true));
 
             // The tooltip text adds the stored Date to the mode name and the shortened
             // description.
@@ -250,19 +250,19 @@ namespace BrideNix
                 
             // Up to five values are read, and entries not present in the file stay 0.
             int[] values = new int[5];
-            String description = settingsFile.getValue("slot" + slot, "Description", true);
+            String description = settingsFile.getValue("slot" + slot, OpModeSettings.DESCRIPTION, true);
             int mode = 0;
 
             try
             {
                 // A missing or non-numeric Mode throws here, before the confirmation prompt, and
                 // ends in the error_no_data message below.
-                mode = int.Parse(settingsFile.getValue("slot" + slot, "Mode", true));
+                mode = int.Parse(settingsFile.getValue("slot" + slot, OpModeSettings.OPMODE, true));
 
                 // show confirmation message
                 if (MessageBox.Show(this, localizedStrings.msg_save_mode_are_you_sure, localizedStrings.msg_save_mode_title_load, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    String[] sValues = settingsFile.getValue("slot" + slot, "Values", true).Split(';');
+                    String[] sValues = settingsFile.getValue("slot" + slot, OpModeSettings.VALUES, true).Split(';');
 
                     int counter = 0;
                     foreach (String sVal in sValues)
