@@ -306,7 +306,7 @@ namespace DevCommAPI
 
         #endregion DEVICE-METHODS
 
-        #region COMM-DEFICE-METHODS
+        #region COMM-DEVICE-METHODS
        
 
         [DllImport(@"ehpdevcomm.dll", CallingConvention = CallingConvention.StdCall)]
