@@ -98,7 +98,7 @@ namespace BrideNix
         private void connectionEstablished()
         {
             DevAPI.setConnectedDeviceProperties();
-            t1.Stop();
+            progressTimer.Stop();
             progressBar.Value = progressBar.Maximum;
             connectionStartingUp = false;
 
@@ -117,7 +117,7 @@ namespace BrideNix
 
         private void connectionFailed()
         {
-            t1.Stop();
+            progressTimer.Stop();
             progressBar.Value = 0;
             DevAPI.detachCommDriver();
             connectionStartingUp = false;

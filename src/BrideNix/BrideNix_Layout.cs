@@ -7,7 +7,7 @@ namespace BrideNix
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolTip toolTip;
-        private System.Windows.Forms.Timer t1;
+        private System.Windows.Forms.Timer progressTimer;
         private System.Windows.Forms.Button btnMain_Setup;
         private System.Windows.Forms.Button btnMain_Settings;
         private System.Windows.Forms.Button btnMain_Update;
@@ -155,7 +155,7 @@ namespace BrideNix
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BrideNix));
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
-            this.t1 = new System.Windows.Forms.Timer(this.components);
+            this.progressTimer = new System.Windows.Forms.Timer(this.components);
             this.btnMain_Setup = new System.Windows.Forms.Button();
             this.btnMain_Settings = new System.Windows.Forms.Button();
             this.btnMain_Update = new System.Windows.Forms.Button();

@@ -151,11 +151,11 @@ namespace BrideNix
             void startProgress(int startValue, int endValue)
         {
             // The timer ticks every 300 ms.
-            t1.Interval = 300;
-            t1.Tick -= new EventHandler(t1_Tick);
-            t1.Tick += new EventHandler(t1_Tick); // Everytime timer ticks, timer_Tick will be called
+            progressTimer.Interval = 300;
+            progressTimer.Tick -= new EventHandler(progressTimer_Tick);
+            progressTimer.Tick += new EventHandler(progressTimer_Tick); // Everytime timer ticks, progressTimer_Tick will be called
 
-            t1.Start(); // Timer starts functioning
+            progressTimer.Start(); // Timer starts functioning
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace BrideNix
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void t1_Tick(object sender, EventArgs e)
+        private void progressTimer_Tick(object sender, EventArgs e)
         {
             // The bar grows by 5 per tick and stops at 50. From 0 this takes ten ticks, about 3
             // seconds, with the bulb shown yellow meanwhile.
@@ -174,7 +174,7 @@ namespace BrideNix
             }
             else
             {
-                t1.Stop();
+                progressTimer.Stop();
             }
             if (log.IsDebugEnabled) log.Debug("progress value: " + progressBar.Value);
         }
