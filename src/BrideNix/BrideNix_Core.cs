@@ -64,7 +64,7 @@ namespace BrideNix
             setupCOMPorts();
             InitializeSetupPanelValues();
             setCurrentVersions();
-            setParameterSettings(-1);
+            setParameterSettings(devcomm.OP_NOT_CONNECTED);
             setDisplayConnected(false);
             switchMainPanel(panels.PANEL_STARTUP);
         }

@@ -11,7 +11,7 @@ namespace BrideNix
     {
         /// <summary>
         /// Fills the sliders from opModeSettings and shows the given mode's tab and parameters;
-        /// -1 (while the connection starts) shows none.
+        /// OP_NOT_CONNECTED (while the connection starts) shows none.
         /// </summary>
         private void setParameterSettings(int mode)
         {

@@ -69,15 +69,15 @@ namespace BrideNix
             components.Dispose();
             InitializeComponent();
             setupCOMPorts();
-            // While the connection is starting up, the device is not asked for its mode and -1 is
-            // passed instead.
+            // While the connection is starting up, the device is not asked for its mode and
+            // OP_NOT_CONNECTED is passed instead.
             if (!connectionStartingUp)
             {
                 setParameterSettings(DevAPI.getCurrentOperationalMode());
             } 
             else
             {
-                setParameterSettings(-1);
+                setParameterSettings(DevCommAPI.devcomm.OP_NOT_CONNECTED);
             }
             setCurrentVersions();
 
