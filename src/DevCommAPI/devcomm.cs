@@ -746,8 +746,9 @@ namespace DevCommAPI
             // integer division truncates at every step. Example: work 6000, left 100 gives
             // 100*100/(100+100) = 50. When both are 0 (or work is below 60 and left is 0), the
             // divisor is 0 and the level is 0.
-            if ((iDaysWorkTime / 60) + iDaysLeftTime == 0) return 0;
-            return ((iDaysWorkTime / 60)* 100) / ((iDaysWorkTime / 60) + iDaysLeftTime);
+            int iDivisor = (iDaysWorkTime / 60) + iDaysLeftTime;
+            if (iDivisor == 0) return 0;
+            return ((iDaysWorkTime / 60)* 100) / iDivisor;
         }
 
         public static string getOpModeTranslation(string opMode)
